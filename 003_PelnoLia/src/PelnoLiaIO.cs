@@ -236,7 +236,7 @@ namespace PelnoLia
                 if (pActive == 0)
                 {
                     pActive = RegisterMolecule(molecule);
-                    regRet.result = RegistrationReturn.RegResult.Molecule;
+                    regRet.result = (pActive > 0) ? RegistrationReturn.RegResult.Molecule : regRet.result;
                 }
                 else
                 {
@@ -265,7 +265,7 @@ namespace PelnoLia
                     {
                         compound.PActive = pActive;
                         prodCode = RegisterCompound(compound);
-                        regRet.result = RegistrationReturn.RegResult.Compound;
+                        regRet.result = (regRet.result == RegistrationReturn.RegResult.Failed) ? RegistrationReturn.RegResult.Compound : regRet.result;
                     }
                     regRet.compound = GetCompound(prodCode);
                     // batch must not be null here. Its ProdCode is overwritten with the chosen
@@ -389,6 +389,10 @@ namespace PelnoLia
         public SaltProxy[] GetSalts(string filter, bool activeOnly, string sort = "scode")
         {
             SaltProxy[] saltProxies = SaltProxy.GetSalts(pelnoLiaIO.GetSalts(filter, sort));
+            if (activeOnly && (saltProxies != null))
+            {
+                saltProxies = saltProxies.Where(s => s.IsActive).ToArray();
+            }
             return saltProxies;
         }
 
