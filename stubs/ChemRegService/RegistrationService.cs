@@ -352,8 +352,8 @@ namespace ChemRegService
         /// </summary>
         public static T[] Query<T>(IEnumerable<T> items, string filter, string sort)
         {
-            filter = filter ?? string.Empty;
-            for (int position = 0; position < filter.Trim().Length; )
+            filter = (filter ?? string.Empty).Trim();
+            for (int position = 0; position < filter.Length; )
             {
                 Match condition = Condition.Match(filter, position);
                 if (!condition.Success)
