@@ -122,6 +122,9 @@ namespace Tests
             Assert.Null(Dialogs.Drive(() => io.SetOwnerCorpId(second.batch.BCode), box => { box.Set("txtValue", corpId); box.Press("buOK"); }));
             Assert.Null(Dialogs.Drive(() => io.SetCorpId(string.Format("prodcode={0}", second.compound.ProdCode)), box => box.Press("buCancel")));
             Assert.Null(io.SetCorpId("pactive=0"));
+            RegistrationReturn refused = Dialogs.Drive(() => io.Register(new Molecule { MolFile = second.molecule.MolFile }, new Batch()),
+                cmpd => { cmpd.Set("txtCorpId", corpId); cmpd.Press("buOK"); });
+            Assert.Equal(RegistrationReturn.RegResult.Failed, refused.result);
         }
 
         [Fact]

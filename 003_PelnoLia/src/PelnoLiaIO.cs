@@ -41,6 +41,11 @@ namespace PelnoLia
             // not rejected by the binding.
             binding.MaxReceivedMessageSize = Int32.MaxValue;
             EndpointAddress endpoint = new EndpointAddress(server);
+            // A reconnect releases the client it replaces.
+            if (pelnoLiaIO != null)
+            {
+                pelnoLiaIO.Abort();
+            }
             pelnoLiaIO = new ChemRegServiceWS.ChemRegServiceSoapClient(binding, endpoint);
             // The channel is opened before the service-side Initialize, so that the user ID is
             // sent on an opened, cookie-enabled connection.
@@ -265,13 +270,13 @@ namespace PelnoLia
                     {
                         compound.PActive = pActive;
                         prodCode = RegisterCompound(compound);
-                        regRet.result = (regRet.result == RegistrationReturn.RegResult.Failed) ? RegistrationReturn.RegResult.Compound : regRet.result;
+                        regRet.result = ((regRet.result == RegistrationReturn.RegResult.Failed) && (prodCode > 0)) ? RegistrationReturn.RegResult.Compound : regRet.result;
                     }
                     regRet.compound = GetCompound(prodCode);
                     // batch must not be null here. Its ProdCode is overwritten with the chosen
-                    // compound.
+                    // compound. A compound the server refused (below 1) gets no batch.
                     batch.ProdCode = prodCode;
-                    RegistrationReturn regRetBatch = Register(batch);
+                    RegistrationReturn regRetBatch = (prodCode > 0) ? Register(batch) : new RegistrationReturn();
                     if (regRetBatch.result == RegistrationReturn.RegResult.Batch)
                     {
                         // result reports the highest new entity created. Batch is only set when no
