@@ -107,10 +107,14 @@ namespace IsMaterialLookup
                     // control.
                     pickedRecordSet.Dispose();
                 }
+                else if (pickedRecordSet != null)
+                {
+                    pickedRecordSet.Dispose();
+                }
                 else
                 {
-                    // The returned error is not used, so this path just returns the empty list.
-                    results.IsentrisRecordSet.getLastError();
+                    // A failed cherry pick is reported with its error, not as an empty selection.
+                    throw new System.InvalidOperationException(results.IsentrisRecordSet.getLastError());
                 }
             }
 
