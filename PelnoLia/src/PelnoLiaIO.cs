@@ -308,35 +308,35 @@ namespace PelnoLia
         public static float? CVstringToQt(String value)
         {
             float fValue;
-            float? value2 = null;
+            float? result = null;
             // A null, empty or unparsable string gives null, not 0.
             if (Single.TryParse(value, out fValue))
             {
-                value2 = fValue;
+                result = fValue;
             }
-            return value2;
+            return result;
         }
 
         public static int? CVstringToInt(String value)
         {
             int iValue;
-            int? value2 = null;
+            int? result = null;
             if (Int32.TryParse(value, out iValue))
             {
-                value2 = iValue;
+                result = iValue;
             }
-            return value2;
+            return result;
         }
 
         public static double? CVstringToDbl(String value)
         {
             double dValue;
-            double? value2 = null;
+            double? result = null;
             if (Double.TryParse(value, out dValue))
             {
-                value2 = dValue;
+                result = dValue;
             }
-            return value2;
+            return result;
         }
 
         /// <summary>
@@ -403,13 +403,13 @@ namespace PelnoLia
 
         public long RegisterMolecule(Molecule molecule)
         {
-            long prodCode = 0;
+            long pActive = 0;
             MolDialog molDialog = new MolDialog(molecule);
             if (molDialog.ShowDialog() == DialogResult.OK)
             {
-                prodCode = pelnoLiaIO.RegisterMolecule(molDialog.Molecule);
+                pActive = pelnoLiaIO.RegisterMolecule(molDialog.Molecule);
             }
-            return prodCode;
+            return pActive;
         }
 
         public long RegisterCompound(Compound compound)
@@ -462,8 +462,7 @@ namespace PelnoLia
 
         public Plate[] GetPlates(string filter, string sort = null)
         {
-            Plate[] plates = pelnoLiaIO.GetPlates(filter, sort);
-            return plates;
+            return pelnoLiaIO.GetPlates(filter, sort);
         }
 
         public Storage[] GetStoragePA(long pactive)

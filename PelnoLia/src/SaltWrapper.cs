@@ -12,9 +12,9 @@ namespace PelnoLia
         {
         }
 
-        public SaltWrapper(SaltProxy cmp)
+        public SaltWrapper(SaltProxy salt)
         {
-            BaseObject = cmp;
+            BaseObject = salt;
         }
 
         public override SaltProxy BaseObject
