@@ -11,6 +11,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using PelnoLia;
 using PelnoLia.ChemRegServiceWS;
 
 namespace ChemRegService
@@ -59,14 +60,14 @@ namespace ChemRegService
         public DeleteEntityResponse DeleteEntity(DeleteEntityRequest request)
         {
             string pK = request.Body.pK;
-            switch (request.Body.entity)
+            switch ((ValdeRoIO.Entity)request.Body.entity)
             {
-                case 1: data.Molecules.RemoveAll(x => Same(x.PActive, pK)); break;
-                case 2: data.Compounds.RemoveAll(x => Same(x.ProdCode, pK)); break;
-                case 3: data.Batches.RemoveAll(x => Same(x.BatchCode, pK)); break;
-                case 4: data.Invii.RemoveAll(x => x.Barcode == pK); break;
-                case 5: data.Storage.RemoveAll(x => Same(x.ProductId, pK)); break;
-                case 8: data.Salts.RemoveAll(x => x.Scode == pK); break;
+                case ValdeRoIO.Entity.MOL: data.Molecules.RemoveAll(x => Same(x.PActive, pK)); break;
+                case ValdeRoIO.Entity.PROD: data.Compounds.RemoveAll(x => Same(x.ProdCode, pK)); break;
+                case ValdeRoIO.Entity.BATCH: data.Batches.RemoveAll(x => Same(x.BatchCode, pK)); break;
+                case ValdeRoIO.Entity.INVIO: data.Invii.RemoveAll(x => x.Barcode == pK); break;
+                case ValdeRoIO.Entity.STORAGE: data.Storage.RemoveAll(x => Same(x.ProductId, pK)); break;
+                case ValdeRoIO.Entity.SALT: data.Salts.RemoveAll(x => x.Scode == pK); break;
                 default: throw new FaultException("Unknown entity " + request.Body.entity);
             }
             Save();
