@@ -1,4 +1,3 @@
-using IsMaterialLookup;
 using MDL.IsentrisControls;
 using com.mdli.isentris.datasource.client;
 using System.Collections.Generic;
